@@ -1,0 +1,17 @@
+#:package xunit.v3@3.2.2
+#:project ../src
+using System.Globalization;
+using WP8Ixradex;
+using WP8Market;
+using Xunit;
+
+public class Jobs {
+	[Fact]
+	public void PurchasesFulfilAndLeaveNothingPending() {
+		string log = "";
+		Market.Purchase("a", () => log += "a", e => log += "!");
+		Market.PurchaseConsump("b", () => log += "b", e => log += "!");
+		Market.HasConsumpPurchased("b", has => log += has, e => log += "!");
+		Assert.Equal("abFalse", log);
+	}
+}
