@@ -14,4 +14,13 @@ public class Jobs {
 		Market.HasConsumpPurchased("b", has => log += has, e => log += "!");
 		Assert.Equal("abFalse", log);
 	}
+
+	[Fact]
+	public void LanguageIsUiCultureElseEnUs() {
+		CultureInfo.CurrentUICulture = new CultureInfo("fr-FR");
+		Assert.Equal("fr-FR", Device.GetDeviceLanguage());
+		CultureInfo.CurrentUICulture = CultureInfo.InvariantCulture;
+		Assert.Equal("en-US", Device.GetDeviceLanguage());
+	}
+
 }

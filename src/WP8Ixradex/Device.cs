@@ -1,15 +1,21 @@
+using System;
+using System.Globalization;
+
 namespace WP8Ixradex {
 		
 /// <summary>
-/// Fixed values; no real device or locale is queried.
+/// The machine's name and the current UI culture's name, else "en-US".
 /// </summary>
 public class Device {
 
 	public static string GetDeviceName {
-		get { return "Not phone"; }
+		get { return Environment.MachineName; }
 	}
 	
 	public static string GetDeviceLanguage () {
+		string name = CultureInfo.CurrentUICulture.Name;
+		if (name != "")
+			return name;
 		return "en-US";
 	}
 
