@@ -23,4 +23,12 @@ public class Jobs {
 		Assert.Equal("en-US", Device.GetDeviceLanguage());
 	}
 
+	[Fact]
+	public void CreatedBytesReadBack() {
+		var path = Path.GetTempFileName();
+		FileSystem.CreateFileStream(path, s => s.Write(new byte[] { 1, 2 }, 0, 2));
+		var read = new byte[2];
+		FileSystem.OpenFileStream(path, s => s.Read(read, 0, 2));
+		Assert.Equal(new byte[] { 1, 2 }, read);
+	}
 }
